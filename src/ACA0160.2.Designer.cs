@@ -2,17 +2,14 @@ using System;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
-using C1.Win.C1FlexGrid;
 
 using Selneza.Asp.Pages.Common;  using Selneza.Asp.Windows.Forms;
 
 using Selneza.Asp.Windows.Base;
-using Selneza.Asp.Windows.Print ;
 using Selneza.Asp.Windows.Forms ;
 using Selneza.Asp.Windows.BpControls ;
 using Selneza.Asp.Windows.OneControls ;
 using Selneza.Asp.Windows.OneControls.OneGrids;
-using Selneza.Asp.Windows.OneControls.OneFlexGrids;
 
 namespace Selneza.Asp.Pages.Account
 {

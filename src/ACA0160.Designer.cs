@@ -6,13 +6,9 @@ namespace Selneza.Asp.Pages.Account
 	using System.ComponentModel;
 	using System.Drawing;
 	using System.Resources;
-	using C1.Win.C1FlexGrid;
 	using Selneza.Asp.Windows.OneControls;
 	using Selneza.Asp.Windows.BpControls;
 	using Selneza.Asp.Windows.Forms;
-	using Selneza.Asp.Windows.Controls;
-	using Selneza.Asp.Windows.Print;
-	using Selneza.Asp.Windows.AutoPrint;
 	using Selneza.BCL.Windows.Controls;
 	using Selneza.Asp.Pages.Common;
 	

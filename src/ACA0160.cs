@@ -12,8 +12,6 @@ using System.Windows.Forms;
 
 
 
-using Selneza.Asp.Windows.AutoPrint;
-
 using Selneza.Asp.Windows.Base;
 
 using Selneza.Asp.Windows.BpControls;
@@ -25,8 +23,6 @@ using Selneza.Asp.Windows.OneControls;
 using Selneza.Asp.Windows.OneControls.FlexGrids;
 
 using Selneza.Asp.Windows.OneControls.OneGrids;
-
-using Selneza.Asp.Windows.Print;
 
 
 
@@ -48,6 +44,69 @@ namespace Selneza.Asp.Pages.Account
 	public partial class ACA0160 : PageBase
 
 	{
+		private System.ComponentModel.IContainer components;
+		private Selneza.Asp.Windows.OneControls.OneGrids.OneGrid oneGrid1;
+		private Selneza.Asp.Windows.OneControls.OneGrids.OneGridItem oneGridItem2;
+		private Selneza.Asp.Windows.BpControls.L_Date_Date oDate_tab1;
+		private Selneza.Asp.Windows.BpControls.L_Combo oDispFG;
+		private Selneza.Asp.Windows.BpControls.L_Combo_Button oSdiv_Code_tab1;
+		private Selneza.Asp.Windows.OneControls.OneGrids.OneGridItem oneGridItem1;
+		private Selneza.Asp.Windows.BpControls.L_Combo oStrade_Gubun_tabl;
+		private Selneza.Asp.Windows.BpControls.L_Text_Button_Text oSacct_Code_tab1;
+		private Selneza.Asp.Windows.BpControls.L_Text_Button oStrade_Code_To_tab1;
+		private Selneza.Asp.Windows.BpControls.L_Text_Button oStrade_Code_From_tab1;
+		private Selneza.Asp.Windows.OneControls.FlexGrids.FlexGrid _flex_tab1;
+		private Selneza.BCL.Windows.Controls.TabControlExt tabControlExt1;
+		private Selneza.BCL.Windows.Controls.TabPageExt BALANCE;
+		private Selneza.BCL.Windows.Controls.TabPageExt LEDGER;
+		private Selneza.Asp.Windows.OneControls.FlexGrids.FlexGrid _flex_tab2;
+		private Selneza.Asp.Windows.OneControls.OneGrids.OneGrid oneGrid2;
+		private Selneza.Asp.Windows.OneControls.OneGrids.OneGridItem oneGridItem3;
+		private Selneza.Asp.Windows.BpControls.L_Combo_Button oSdiv_Code_tab2;
+		private Selneza.Asp.Windows.OneControls.OneGrids.OneGridItem oneGridItem4;
+		private Selneza.Asp.Windows.BpControls.L_Date_Date oDate_tab2;
+		private Selneza.Asp.Windows.BpControls.L_Text_Button oStrade_Code_To_tab2;
+		private Selneza.Asp.Windows.BpControls.L_Text_Button oStrade_Code_From_tab2;
+		private Selneza.Asp.Windows.BpControls.L_Combo oStrade_Gubun_tab2;
+		private Selneza.Asp.Windows.OneControls.OneGrids.OneGridItem oneGridItem5;
+		private Selneza.BCL.Windows.Controls.ImageButton oSearchNext_tab2;
+		private Selneza.BCL.Windows.Controls.LabelExt oSearchText_tab2;
+		private Selneza.BCL.Windows.Controls.ImageButton oSearchPrev_tab2;
+		private Selneza.Asp.Windows.BpControls.L_Text_Button_Text oSacct_Code_tab2;
+		private Selneza.BCL.Windows.Controls.TabPageExt LEDGER_BY_EXCH;
+		private Selneza.Asp.Windows.OneControls.FlexGrids.FlexGrid _flex_tab3;
+		private Selneza.Asp.Windows.OneControls.OneGrids.OneGrid oneGrid3;
+		private Selneza.Asp.Windows.OneControls.OneGrids.OneGridItem oneGridItem6;
+		private Selneza.Asp.Windows.BpControls.L_Combo_Button oSdiv_Code_tab3;
+		private Selneza.Asp.Windows.OneControls.OneGrids.OneGridItem oneGridItem7;
+		private Selneza.Asp.Windows.BpControls.L_Date_Date oDate_tab3;
+		private Selneza.Asp.Windows.BpControls.L_Text_Button oStrade_Code_To_tab3;
+		private Selneza.Asp.Windows.BpControls.L_Text_Button oStrade_Code_From_tab3;
+		private Selneza.Asp.Windows.BpControls.L_Combo oStrade_Gubun_tab3;
+		private Selneza.Asp.Windows.OneControls.OneGrids.OneGridItem oneGridItem8;
+		private Selneza.BCL.Windows.Controls.ImageButton oSearchNext_tab3;
+		private Selneza.BCL.Windows.Controls.LabelExt oSearchText_tab3;
+		private Selneza.BCL.Windows.Controls.ImageButton oSearchPrev_tab3;
+		private Selneza.Asp.Windows.BpControls.L_Text_Button_Text oEXCH_CD_tab3;
+		private Selneza.Asp.Windows.BpControls.L_Text_Button_Text oSacct_Code_tab3;
+
+		public ACA0160()
+		{
+			InitializeComponent();
+		}
+
+		/// <summary>
+		/// 사용 중인 모든 리소스를 정리합니다.
+		/// </summary>
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && components != null)
+			{
+				components.Dispose();
+			}
+			base.Dispose(disposing);
+		}
+
 
 		/// <summary>
 		/// Suspends layout and begins init on every control first; setup continues in

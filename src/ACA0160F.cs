@@ -8,8 +8,6 @@ namespace Selneza.Asp.Pages.Account
     using Selneza.Asp.Windows.BpControls;
     using Selneza.BCL;
     using Selneza.BCL.Windows.Controls;
-    using C1.Win.C1FlexGrid;
-    using C1.Win.C1FlexGrid.Util;
     using System;
     using System.Drawing;
     using System.Windows.Forms;
