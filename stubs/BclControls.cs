@@ -98,7 +98,7 @@ namespace Selneza.BCL.Windows.Controls {
         public override string Text { get => MaskEditBox.Text; set => MaskEditBox.Text = value; }
         public DateTime Value {
             get => DateTime.TryParse(Text, out DateTime date) ? date : default(DateTime);
-            set => Text = value == default(DateTime) ? "" : value.ToString("yyyy/MM/dd");
+            set => Text = value == default(DateTime) ? "" : value.ToString("yyyy/MM/dd", CultureInfo.InvariantCulture);
         }
         public Color CalendarBackColor { get; set; }
         public Color DayColor { get; set; }
