@@ -3,7 +3,7 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using Selneza.Asp.Pages.Common;  using Selneza.Asp.Windows.Forms;
+using Selneza.Asp.Pages.Common;
 
 using Selneza.Asp.Windows.Base;
 using Selneza.Asp.Windows.Forms ;
