@@ -106,7 +106,7 @@ namespace Selneza.Asp.Pages.Account {
         private void tabControlExt1_SelectedIndexChanged(object sender, EventArgs e) {
             int from = (int)lastTab, to = tabControlExt1.SelectedIndex;
             L_Combo[] sdiv = { oSdiv_Code_tab1, oSdiv_Code_tab2, oSdiv_Code_tab3 };
-            L_Combo[] tradeGubun = { oStrade_Gubun_tabl, oStrade_Gubun_tab2, oStrade_Gubun_tab3 };
+            L_Combo[] tradeGubun = { oStrade_Gubun_tab1, oStrade_Gubun_tab2, oStrade_Gubun_tab3 };
             L_Date_Date[] date = { oDate_tab1, oDate_tab2, oDate_tab3 };
             L_Text_Button[] tradeFrom = { oStrade_Code_From_tab1, oStrade_Code_From_tab2, oStrade_Code_From_tab3 };
             L_Text_Button[] tradeTo = { oStrade_Code_To_tab1, oStrade_Code_To_tab2, oStrade_Code_To_tab3 };

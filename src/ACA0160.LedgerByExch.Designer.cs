@@ -469,7 +469,7 @@ namespace Selneza.Asp.Pages.Account
             ((System.ComponentModel.ISupportInitialize)(this.oDispFG.AControl)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.oSdiv_Code_tab1.AControl)).EndInit();
             this.oneGridItem1.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.oStrade_Gubun_tabl.AControl)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.oStrade_Gubun_tab1.AControl)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.oSacct_Code_tab1.AControl)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.oSacct_Code_tab1.CControl)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.oStrade_Code_To_tab1.AControl)).EndInit();

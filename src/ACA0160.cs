@@ -51,7 +51,7 @@ namespace Selneza.Asp.Pages.Account
 		private Selneza.Asp.Windows.BpControls.L_Combo oDispFG;
 		private Selneza.Asp.Windows.BpControls.L_Combo_Button oSdiv_Code_tab1;
 		private Selneza.Asp.Windows.OneControls.OneGrids.OneGridItem oneGridItem1;
-		private Selneza.Asp.Windows.BpControls.L_Combo oStrade_Gubun_tabl;
+		private Selneza.Asp.Windows.BpControls.L_Combo oStrade_Gubun_tab1;
 		private Selneza.Asp.Windows.BpControls.L_Text_Button_Text oSacct_Code_tab1;
 		private Selneza.Asp.Windows.BpControls.L_Text_Button oStrade_Code_To_tab1;
 		private Selneza.Asp.Windows.BpControls.L_Text_Button oStrade_Code_From_tab1;
@@ -130,7 +130,7 @@ namespace Selneza.Asp.Pages.Account
 
 			this.oneGridItem1 = new Selneza.Asp.Windows.OneControls.OneGrids.OneGridItem();
 
-			this.oStrade_Gubun_tabl = new Selneza.Asp.Windows.BpControls.L_Combo();
+			this.oStrade_Gubun_tab1 = new Selneza.Asp.Windows.BpControls.L_Combo();
 
 			this.oSacct_Code_tab1 = new Selneza.Asp.Windows.BpControls.L_Text_Button_Text();
 
@@ -222,7 +222,7 @@ namespace Selneza.Asp.Pages.Account
 
 			this.oneGridItem1.SuspendLayout();
 
-			((System.ComponentModel.ISupportInitialize)(this.oStrade_Gubun_tabl.AControl)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.oStrade_Gubun_tab1.AControl)).BeginInit();
 
 			((System.ComponentModel.ISupportInitialize)(this.oSacct_Code_tab1.AControl)).BeginInit();
 
@@ -860,7 +860,7 @@ namespace Selneza.Asp.Pages.Account
 
 			this.oneGridItem1.BackColor = System.Drawing.Color.FromArgb(((System.Byte)(238)), ((System.Byte)(241)), ((System.Byte)(245)));
 
-			this.oneGridItem1.Controls.Add(this.oStrade_Gubun_tabl);
+			this.oneGridItem1.Controls.Add(this.oStrade_Gubun_tab1);
 
 			this.oneGridItem1.Controls.Add(this.oSacct_Code_tab1);
 
@@ -882,135 +882,135 @@ namespace Selneza.Asp.Pages.Account
 
 			// 
 
-			// oStrade_Gubun_tabl
+			// oStrade_Gubun_tab1
 
 			// 
 
-			this.oStrade_Gubun_tabl.AControl.DisabledBackColor = System.Drawing.Color.FromArgb(((System.Int32)(((System.Byte)(233)))), ((System.Int32)(((System.Byte)(233)))), ((System.Int32)(((System.Byte)(233)))));
+			this.oStrade_Gubun_tab1.AControl.DisabledBackColor = System.Drawing.Color.FromArgb(((System.Int32)(((System.Byte)(233)))), ((System.Int32)(((System.Byte)(233)))), ((System.Int32)(((System.Byte)(233)))));
 
-			this.oStrade_Gubun_tabl.AControl.Enabled = true;
+			this.oStrade_Gubun_tab1.AControl.Enabled = true;
 
-			this.oStrade_Gubun_tabl.AControl.FlatBorderColor = System.Drawing.Color.FromArgb(((System.Byte)(138)), ((System.Byte)(170)), ((System.Byte)(206)));
-
-			// 
+			this.oStrade_Gubun_tab1.AControl.FlatBorderColor = System.Drawing.Color.FromArgb(((System.Byte)(138)), ((System.Byte)(170)), ((System.Byte)(206)));
 
 			// 
 
 			// 
 
-			this.oStrade_Gubun_tabl.AControl.IsChangeableDropDownStyle = true;
+			// 
 
-			this.oStrade_Gubun_tabl.AControl.Items.AddRange(new object[] {
+			this.oStrade_Gubun_tab1.AControl.IsChangeableDropDownStyle = true;
+
+			this.oStrade_Gubun_tab1.AControl.Items.AddRange(new object[] {
 
 																			 Common.LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "ACA0160", 1045, "1.거래처"),
 
 																			 Common.LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "ACA0160", 1046, "2.거래처분류")});
 
-			this.oStrade_Gubun_tabl.AControl.Location = new System.Drawing.Point(63, 0);
+			this.oStrade_Gubun_tab1.AControl.Location = new System.Drawing.Point(63, 0);
 
-			this.oStrade_Gubun_tabl.AControl.Name = "";
+			this.oStrade_Gubun_tab1.AControl.Name = "";
 
-			this.oStrade_Gubun_tabl.AControl.ReadOnlyBpControl = false;
+			this.oStrade_Gubun_tab1.AControl.ReadOnlyBpControl = false;
 
-			this.oStrade_Gubun_tabl.AControl.RequireInput = false;
+			this.oStrade_Gubun_tab1.AControl.RequireInput = false;
 
-			this.oStrade_Gubun_tabl.AControl.RequireInputColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(255)), ((System.Byte)(199)));
+			this.oStrade_Gubun_tab1.AControl.RequireInputColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(255)), ((System.Byte)(199)));
 
-			this.oStrade_Gubun_tabl.AControl.SelectTotalInclude = false;
+			this.oStrade_Gubun_tab1.AControl.SelectTotalInclude = false;
 
-			this.oStrade_Gubun_tabl.AControl.Size = new System.Drawing.Size(100, 20);
+			this.oStrade_Gubun_tab1.AControl.Size = new System.Drawing.Size(100, 20);
 
-			this.oStrade_Gubun_tabl.AControl.TabIndex = 1;
+			this.oStrade_Gubun_tab1.AControl.TabIndex = 1;
 
-			this.oStrade_Gubun_tabl.AControl.TimerIntervalu = 100;
+			this.oStrade_Gubun_tab1.AControl.TimerIntervalu = 100;
 
-			this.oStrade_Gubun_tabl.AControl.TotalInclude = false;
+			this.oStrade_Gubun_tab1.AControl.TotalInclude = false;
 
-			this.oStrade_Gubun_tabl.AControlEnabled = true;
+			this.oStrade_Gubun_tab1.AControlEnabled = true;
 
-			this.oStrade_Gubun_tabl.AControlMaxCodeLength = 0;
+			this.oStrade_Gubun_tab1.AControlMaxCodeLength = 0;
 
-			this.oStrade_Gubun_tabl.AControlRequiredInput = false;
+			this.oStrade_Gubun_tab1.AControlRequiredInput = false;
 
-			this.oStrade_Gubun_tabl.AControlSize = new System.Drawing.Size(100, 20);
+			this.oStrade_Gubun_tab1.AControlSize = new System.Drawing.Size(100, 20);
 
-			this.oStrade_Gubun_tabl.AllowEmptyString = true;
+			this.oStrade_Gubun_tab1.AllowEmptyString = true;
 
-			this.oStrade_Gubun_tabl.AllowMultiSelect = false;
+			this.oStrade_Gubun_tab1.AllowMultiSelect = false;
 
-			this.oStrade_Gubun_tabl.AllowPreLoading = true;
+			this.oStrade_Gubun_tab1.AllowPreLoading = true;
 
-			this.oStrade_Gubun_tabl.AllowShowDetailSearch = false;
+			this.oStrade_Gubun_tab1.AllowShowDetailSearch = false;
 
-			this.oStrade_Gubun_tabl.BackColor = System.Drawing.Color.FromArgb(((System.Byte)(238)), ((System.Byte)(241)), ((System.Byte)(245)));
+			this.oStrade_Gubun_tab1.BackColor = System.Drawing.Color.FromArgb(((System.Byte)(238)), ((System.Byte)(241)), ((System.Byte)(245)));
 
-			this.oStrade_Gubun_tabl.BindingColumnName = null;
+			this.oStrade_Gubun_tab1.BindingColumnName = null;
 
-			this.oStrade_Gubun_tabl.CanShowMultiLangDialog = false;
+			this.oStrade_Gubun_tab1.CanShowMultiLangDialog = false;
 
-			this.oStrade_Gubun_tabl.Code1 = null;
+			this.oStrade_Gubun_tab1.Code1 = null;
 
-			this.oStrade_Gubun_tabl.Code2 = null;
+			this.oStrade_Gubun_tab1.Code2 = null;
 
-			this.oStrade_Gubun_tabl.Code3 = null;
+			this.oStrade_Gubun_tab1.Code3 = null;
 
-			this.oStrade_Gubun_tabl.CompanyCode = null;
+			this.oStrade_Gubun_tab1.CompanyCode = null;
 
-			this.oStrade_Gubun_tabl.DisplayMember = "";
+			this.oStrade_Gubun_tab1.DisplayMember = "";
 
-			this.oStrade_Gubun_tabl.DisplayOption = Selneza.Asp.Windows.BpControls.DisplayOptionType.NameCode;
+			this.oStrade_Gubun_tab1.DisplayOption = Selneza.Asp.Windows.BpControls.DisplayOptionType.NameCode;
 
-			this.oStrade_Gubun_tabl.HelpID = _DefineCODEHELP.CODEHELP__NULL__;
+			this.oStrade_Gubun_tab1.HelpID = _DefineCODEHELP.CODEHELP__NULL__;
 
-			this.oStrade_Gubun_tabl.IsNotClear = false;
+			this.oStrade_Gubun_tab1.IsNotClear = false;
 
-			this.oStrade_Gubun_tabl.IsRaiseSelectionChanged = false;
+			this.oStrade_Gubun_tab1.IsRaiseSelectionChanged = false;
 
-			this.oStrade_Gubun_tabl.IsRequireControl = false;
+			this.oStrade_Gubun_tab1.IsRequireControl = false;
 
-			this.oStrade_Gubun_tabl.Items = new string[] {
+			this.oStrade_Gubun_tab1.Items = new string[] {
 
 															 Common.LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "ACA0160", 1045, "1.거래처"),
 
 															 Common.LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "ACA0160", 1046, "2.거래처분류")};
 
-			this.oStrade_Gubun_tabl.LabelBackColor = System.Drawing.Color.FromArgb(((System.Byte)(238)), ((System.Byte)(241)), ((System.Byte)(245)));
+			this.oStrade_Gubun_tab1.LabelBackColor = System.Drawing.Color.FromArgb(((System.Byte)(238)), ((System.Byte)(241)), ((System.Byte)(245)));
 
-			this.oStrade_Gubun_tabl.LabelForeColor = System.Drawing.SystemColors.ControlText;
+			this.oStrade_Gubun_tab1.LabelForeColor = System.Drawing.SystemColors.ControlText;
 
-			this.oStrade_Gubun_tabl.LabelSize = new System.Drawing.Size(60, 18);
+			this.oStrade_Gubun_tab1.LabelSize = new System.Drawing.Size(60, 18);
 
-			this.oStrade_Gubun_tabl.LabelText = Common.LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "ACA0160", 1047, "거래처");
+			this.oStrade_Gubun_tab1.LabelText = Common.LangUtil.GetLangString(IGlobal.GlobalConfig.CApplication.Language, "ACA0160", 1047, "거래처");
 
-			this.oStrade_Gubun_tabl.LabelTextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.oStrade_Gubun_tab1.LabelTextAlign = System.Drawing.ContentAlignment.MiddleRight;
 
-			this.oStrade_Gubun_tabl.LabeTextBold = false;
+			this.oStrade_Gubun_tab1.LabeTextBold = false;
 
-			this.oStrade_Gubun_tabl.Location = new System.Drawing.Point(2, 1);
+			this.oStrade_Gubun_tab1.Location = new System.Drawing.Point(2, 1);
 
-			this.oStrade_Gubun_tabl.MultiLanguage = false;
+			this.oStrade_Gubun_tab1.MultiLanguage = false;
 
-			this.oStrade_Gubun_tabl.Name = "oStrade_Gubun_tabl";
+			this.oStrade_Gubun_tab1.Name = "oStrade_Gubun_tab1";
 
-			this.oStrade_Gubun_tabl.OPType = Selneza.Asp.Windows.BpControls.CustomHelpDlgOperation.None;
+			this.oStrade_Gubun_tab1.OPType = Selneza.Asp.Windows.BpControls.CustomHelpDlgOperation.None;
 
-			this.oStrade_Gubun_tabl.SearchKeyword = null;
+			this.oStrade_Gubun_tab1.SearchKeyword = null;
 
-			this.oStrade_Gubun_tabl.SelectTotalInclude = false;
+			this.oStrade_Gubun_tab1.SelectTotalInclude = false;
 
-			this.oStrade_Gubun_tabl.Size = new System.Drawing.Size(167, 18);
+			this.oStrade_Gubun_tab1.Size = new System.Drawing.Size(167, 18);
 
-			this.oStrade_Gubun_tabl.TabIndex = 0;
+			this.oStrade_Gubun_tab1.TabIndex = 0;
 
-			this.oStrade_Gubun_tabl.Text = "l_Combo1";
+			this.oStrade_Gubun_tab1.Text = "l_Combo1";
 
-			this.oStrade_Gubun_tabl.TotalInclude = false;
+			this.oStrade_Gubun_tab1.TotalInclude = false;
 
-			this.oStrade_Gubun_tabl.ValueItems = null;
+			this.oStrade_Gubun_tab1.ValueItems = null;
 
-			this.oStrade_Gubun_tabl.ValueMember = "";
+			this.oStrade_Gubun_tab1.ValueMember = "";
 
-			this.oStrade_Gubun_tabl.WhereClause = null;
+			this.oStrade_Gubun_tab1.WhereClause = null;
 
 			// 
 

@@ -85,7 +85,7 @@ public class PageTests {
             Find<L_Combo_Button>(window, "oSdiv_Code_tab1").AControl.Text = "1000";
             Find<L_Date_Date>(window, "oDate_tab1").AControlText = "2026/01/01";
             Find<L_Date_Date>(window, "oDate_tab1").BControlText = "2026/12/31";
-            Find<L_Combo>(window, "oStrade_Gubun_tabl").AControl.SelectedIndex = 1;
+            Find<L_Combo>(window, "oStrade_Gubun_tab1").AControl.SelectedIndex = 1;
             Find<L_Text_Button>(window, "oStrade_Code_From_tab1").AControlText = "A100";
             Find<L_Text_Button>(window, "oStrade_Code_To_tab1").AControlText = "A900";
             Find<L_Text_Button_Text>(window, "oSacct_Code_tab1").AControlText = "25100";
