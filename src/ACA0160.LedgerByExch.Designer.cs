@@ -459,7 +459,7 @@ namespace Selneza.Asp.Pages.Account
 			this.Name = "ACA0160";
 			#endregion
 
-			#region Add Controls
+			#region Resume Layout
 
 			this._MainArea.ResumeLayout(false);
             this.oneGridItem2.ResumeLayout(false);
